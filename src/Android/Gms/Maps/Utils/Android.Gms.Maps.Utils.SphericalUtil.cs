@@ -86,8 +86,6 @@ namespace Android.Gms.Maps.Utils {
 			// call.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				// Arguments keep the order from, to. Swapping them changes the result of a
-				// heading, which is measured from the first point to the second.
 				__args [0] = new JniArgumentValue ((from == null) ? IntPtr.Zero : ((global::Java.Lang.Object) from).Handle);
 				__args [1] = new JniArgumentValue ((to == null) ? IntPtr.Zero : ((global::Java.Lang.Object) to).Handle);
 				double __rm = _members.StaticMethods.InvokeDoubleMethod (__id, __args);
