@@ -172,16 +172,10 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		static IntPtr ClassOf (IntPtr o, out bool local)
-		{
-			local = true;
-			return GetObjectClass (o);
-		}
-
 		/// <summary>Virtual call by name and signature, used by the runtime itself.</summary>
 		public static IntPtr CallObject (IntPtr self, string name, string sig, Java.Interop.JniArgumentValue* args)
 		{
-			var c = ClassOf (self, out _);
+			var c = GetObjectClass (self);
 			var id = MethodID (c, name, sig, false);
 			DeleteLocalRef (c);
 			var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, Java.Interop.JniArgumentValue*, IntPtr>) Fn (36)) (Env, self, id, args);
