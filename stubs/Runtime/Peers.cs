@@ -92,7 +92,7 @@ namespace Android.Runtime {
 		{
 			if (t.IsInterface) {
 				var name = Own (t)?.Connector;
-				return string.IsNullOrEmpty (name) ? null : t.Assembly.GetType (name);
+				return string.IsNullOrEmpty (name) ? null : t.Assembly.GetType (name.Replace ('/', '+'));
 			}
 			return t.IsAbstract ? t.Assembly.GetType (t.FullName + "Invoker") : t;
 		}
@@ -164,7 +164,7 @@ namespace Android.Runtime {
 			void Add (RegisterAttribute r, Type declaring)
 			{
 				var parts = r.Connector.Split (':');
-				var owner = parts.Length > 1 ? Type.GetType (parts [1].Trim (), true) : declaring;
+				var owner = parts.Length > 1 ? Type.GetType (parts [1].Trim ().Replace ('/', '+'), true) : declaring;
 				var handler = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 				if (handler != null && !natives.Any (n => n.name == r.Name && n.sig == r.Signature))
 					natives.Add ((r.Name, r.Signature, handler));
