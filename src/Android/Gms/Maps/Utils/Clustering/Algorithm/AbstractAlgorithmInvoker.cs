@@ -10,19 +10,32 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 	/// </summary>
 	[global::Android.Runtime.Register ("com/google/maps/android/clustering/algo/AbstractAlgorithm", DoNotGenerateAcw=true)]
 	internal class AbstractAlgorithmInvoker : AbstractAlgorithm {
-		/// <summary>
-		/// Empty body: adding a single item through this wrapper does nothing and never reaches
-		/// Java.
-		/// </summary>
-		public override void AddItem (global::Java.Lang.Object p0)
+		[Register ("addItem", "(Lcom/google/maps/android/clustering/ClusterItem;)V", "GetAddItem_Lcom_google_maps_android_clustering_ClusterItem_Handler")]
+		public override unsafe void AddItem (global::Java.Lang.Object p0)
 		{
+			const string __id = "addItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
-		/// <summary>
-		/// Empty body, as with AddItem: removing a single item here is a no-op on the Java side.
-		/// </summary>
-		public override void RemoveItem (global::Java.Lang.Object p0)
+		[Register ("removeItem", "(Lcom/google/maps/android/clustering/ClusterItem;)V", "GetRemoveItem_Lcom_google_maps_android_clustering_ClusterItem_Handler")]
+		public override unsafe void RemoveItem (global::Java.Lang.Object p0)
 		{
+			const string __id = "removeItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
