@@ -34,11 +34,12 @@ public class GridBasedAlgorithm<T extends ClusterItem> extends AbstractAlgorithm
             Point p = NonHierarchicalDistanceBasedAlgorithm.toPoint(item.getPosition());
             long cellX = Math.min(numCells - 1, (long) Math.floor(p.x * numCells));
             long cellY = Math.min(numCells - 1, (long) Math.floor(p.y * numCells));
-            StaticCluster<T> cluster = cells.get(numCells * cellX + cellY);
+            long cell = numCells * cellX + cellY;
+            StaticCluster<T> cluster = cells.get(cell);
             if (cluster == null) {
                 Point centre = new Point((cellX + 0.5) / numCells, (cellY + 0.5) / numCells);
                 cluster = new StaticCluster<>(NonHierarchicalDistanceBasedAlgorithm.toLatLng(centre));
-                cells.put(numCells * cellX + cellY, cluster);
+                cells.put(cell, cluster);
             }
             cluster.add(item);
         }

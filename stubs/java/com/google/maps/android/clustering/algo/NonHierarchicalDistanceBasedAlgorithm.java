@@ -13,7 +13,6 @@ import java.util.ArrayList;
 import java.util.Collection;
 import java.util.Collections;
 import java.util.HashMap;
-import java.util.HashSet;
 import java.util.LinkedHashSet;
 import java.util.List;
 import java.util.Map;
@@ -67,18 +66,16 @@ public class NonHierarchicalDistanceBasedAlgorithm<T extends ClusterItem> extend
 
     @Override public Set<? extends Cluster<T>> getClusters(float zoom) {
         double span = maxDistance / Math.pow(2, (int) zoom) / 256;
-        Set<QuadItem<T>> visited = new HashSet<>();
         Set<Cluster<T>> results = new LinkedHashSet<>();
         Map<QuadItem<T>, Double> distanceToCluster = new HashMap<>();
         Map<QuadItem<T>, StaticCluster<T>> itemToCluster = new HashMap<>();
         synchronized (quadTree) {
             for (QuadItem<T> candidate : getClusteringItems(quadTree, zoom)) {
-                if (visited.contains(candidate)) continue;
+                if (distanceToCluster.containsKey(candidate)) continue;
                 Point c = candidate.getPoint();
                 Collection<QuadItem<T>> near = quadTree.search(c.x - span / 2, c.x + span / 2, c.y - span / 2, c.y + span / 2);
                 if (near.size() == 1) {
                     results.add(candidate);
-                    visited.add(candidate);
                     distanceToCluster.put(candidate, 0d);
                     continue;
                 }
@@ -96,7 +93,6 @@ public class NonHierarchicalDistanceBasedAlgorithm<T extends ClusterItem> extend
                     cluster.add(quadItem.item);
                     itemToCluster.put(quadItem, cluster);
                 }
-                visited.addAll(near);
             }
         }
         return results;
