@@ -281,5 +281,179 @@ namespace Android.Gms.Maps.Utils.Clustering {
 				GC.KeepAlive (map);
 			}
 		}
+
+		// The marker manager that holds both collections below.
+		public unsafe global::Android.Gms.Maps.Utils.MarkerManager MarkerManager {
+			[Register ("getMarkerManager", "()Lcom/google/maps/android/MarkerManager;", "")]
+			get {
+				const string __id = "getMarkerManager.()Lcom/google/maps/android/MarkerManager;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Utils.MarkerManager> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// The markers of single items.
+		public unsafe global::Android.Gms.Maps.Utils.MarkerManager.Collection MarkerCollection {
+			[Register ("getMarkerCollection", "()Lcom/google/maps/android/MarkerManager$Collection;", "")]
+			get {
+				const string __id = "getMarkerCollection.()Lcom/google/maps/android/MarkerManager$Collection;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Utils.MarkerManager.Collection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// The markers of clusters.
+		public unsafe global::Android.Gms.Maps.Utils.MarkerManager.Collection ClusterMarkerCollection {
+			[Register ("getClusterMarkerCollection", "()Lcom/google/maps/android/MarkerManager$Collection;", "")]
+			get {
+				const string __id = "getClusterMarkerCollection.()Lcom/google/maps/android/MarkerManager$Collection;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Utils.MarkerManager.Collection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Adds an item; it shows on the map from the next Cluster ().
+		[Register ("addItem", "(Lcom/google/maps/android/clustering/ClusterItem;)V", "")]
+		public unsafe void AddItem (global::Java.Lang.Object p0)
+		{
+			const string __id = "addItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Adds the items; the Java collection made for them is released after the call.
+		[Register ("addItems", "(Ljava/util/Collection;)V", "")]
+		public unsafe void AddItems (global::System.Collections.ICollection p0)
+		{
+			const string __id = "addItems.(Ljava/util/Collection;)V";
+			IntPtr native_p0 = JavaCollection.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Removes an item.
+		[Register ("removeItem", "(Lcom/google/maps/android/clustering/ClusterItem;)V", "")]
+		public unsafe void RemoveItem (global::Java.Lang.Object p0)
+		{
+			const string __id = "removeItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Removes every item.
+		[Register ("clearItems", "()V", "")]
+		public unsafe void ClearItems ()
+		{
+			const string __id = "clearItems.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		// Groups the items at the map's zoom and hands the clusters to the renderer.
+		[Register ("cluster", "()V", "")]
+		public unsafe void Cluster ()
+		{
+			const string __id = "cluster.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+		// Replaces the algorithm; the items move over to it.
+		[Register ("setAlgorithm", "(Lcom/google/maps/android/clustering/algo/Algorithm;)V", "")]
+		public unsafe void SetAlgorithm (global::Android.Gms.Maps.Utils.Clustering.Algorithm.IAlgorithm p0)
+		{
+			const string __id = "setAlgorithm.(Lcom/google/maps/android/clustering/algo/Algorithm;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Replaces the renderer; the new one gets the listeners set here.
+		[Register ("setRenderer", "(Lcom/google/maps/android/clustering/view/ClusterRenderer;)V", "")]
+		public unsafe void SetRenderer (global::Android.Gms.Maps.Utils.Clustering.View.IClusterRenderer p0)
+		{
+			const string __id = "setRenderer.(Lcom/google/maps/android/clustering/view/ClusterRenderer;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Passed on to the renderer, now and after SetRenderer.
+		[Register ("setOnClusterClickListener", "(Lcom/google/maps/android/clustering/ClusterManager$OnClusterClickListener;)V", "")]
+		public unsafe void SetOnClusterClickListener (global::Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListener p0)
+		{
+			const string __id = "setOnClusterClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterClickListener;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Passed on to the renderer like SetOnClusterClickListener.
+		[Register ("setOnClusterInfoWindowClickListener", "(Lcom/google/maps/android/clustering/ClusterManager$OnClusterInfoWindowClickListener;)V", "")]
+		public unsafe void SetOnClusterInfoWindowClickListener (global::Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListener p0)
+		{
+			const string __id = "setOnClusterInfoWindowClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterInfoWindowClickListener;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Passed on to the renderer like SetOnClusterClickListener.
+		[Register ("setOnClusterItemClickListener", "(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemClickListener;)V", "")]
+		public unsafe void SetOnClusterItemClickListener (global::Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListener p0)
+		{
+			const string __id = "setOnClusterItemClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemClickListener;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		// Passed on to the renderer like SetOnClusterClickListener.
+		[Register ("setOnClusterItemInfoWindowClickListener", "(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemInfoWindowClickListener;)V", "")]
+		public unsafe void SetOnClusterItemInfoWindowClickListener (global::Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListener p0)
+		{
+			const string __id = "setOnClusterItemInfoWindowClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemInfoWindowClickListener;)V";
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 }
