@@ -80,24 +80,14 @@ public class ClusterManager<T extends ClusterItem> {
         cluster();
     }
 
-    public void addItem(T item) {
-        algorithm.lock();
-        try { algorithm.addItem(item); } finally { algorithm.unlock(); }
-    }
+    public void addItem(T item) { locked(() -> algorithm.addItem(item)); }
+    public void addItems(Collection<T> items) { locked(() -> algorithm.addItems(items)); }
+    public void removeItem(T item) { locked(() -> algorithm.removeItem(item)); }
+    public void clearItems() { locked(() -> algorithm.clearItems()); }
 
-    public void addItems(Collection<T> items) {
+    private void locked(Runnable change) {
         algorithm.lock();
-        try { algorithm.addItems(items); } finally { algorithm.unlock(); }
-    }
-
-    public void removeItem(T item) {
-        algorithm.lock();
-        try { algorithm.removeItem(item); } finally { algorithm.unlock(); }
-    }
-
-    public void clearItems() {
-        algorithm.lock();
-        try { algorithm.clearItems(); } finally { algorithm.unlock(); }
+        try { change.run(); } finally { algorithm.unlock(); }
     }
 
     /** Groups the items at the map's zoom and shows the clusters. */
