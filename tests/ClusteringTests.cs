@@ -51,6 +51,10 @@ public class ClusteringTests {
 		var clusters = Clusters (grid, 0);
 		Assert.Equal (new[] { 2, 1 }, clusters.Select (c => c.Size));
 		Assert.True (clusters [0].Position.Longitude > 0);
+		// Items near the two poles, beyond the Mercator limit, keep cells of their own.
+		var polar = new GridBasedAlgorithm ();
+		polar.AddItems (new List<Place> { new Place (86, 10), new Place (-86, -7) });
+		Assert.Equal (new[] { 1, 1 }, Clusters (polar, 3).Select (c => c.Size));
 	}
 
 	[Fact]
@@ -66,6 +70,10 @@ public class ClusteringTests {
 		Assert.Same (far, clusters [1].Items.Cast<object> ().Single ());
 		Assert.Equal (far.Position.Latitude, clusters [1].Position.Latitude);
 		Assert.Equal (4, algorithm.Items.Count);
+		// An item beyond the Mercator limit still forms a cluster of its own.
+		var arctic = new NonHierarchicalDistanceBasedAlgorithm ();
+		arctic.AddItem (new Place (86, 10));
+		Assert.Equal (1, Clusters (arctic, 10).Single ().Size);
 	}
 
 	[Fact]
@@ -109,6 +117,11 @@ public class ClusteringTests {
 		algorithm.UpdateViewSize (1, 1);
 		algorithm.OnCameraChange (new CameraPosition (new LatLng (-40, 100.01), 10, 0, 0));
 		Assert.Empty (algorithm.GetClusters (10));
+		// A view across the antimeridian shows the items on its other side.
+		algorithm.UpdateViewSize (800, 600);
+		algorithm.AddItem (new Place (0, -179.95));
+		algorithm.OnCameraChange (new CameraPosition (new LatLng (0, 179.9), 10, 0, 0));
+		Assert.Equal (1, Clusters (algorithm, 10).Single ().Size);
 	}
 
 	[Fact]

@@ -23,11 +23,12 @@ public class NonHierarchicalDistanceBasedAlgorithm<T extends ClusterItem> extend
     private final Set<QuadItem<T>> items = new LinkedHashSet<>();
     private final PointQuadTree<QuadItem<T>> quadTree = new PointQuadTree<>(0, 1, 0, 1);
 
-    /** Mercator projection of a position onto the unit square, y growing southwards. */
+    /** Mercator projection of a position onto the unit square, y growing southwards; beyond the
+     *  projection's latitude limit a position lands on the square's top or bottom edge. */
     static Point toPoint(LatLng position) {
         double sinLat = Math.sin(Math.toRadians(position.latitude));
         double y = 0.5 - Math.log((1 + sinLat) / (1 - sinLat)) / (4 * Math.PI);
-        return new Point(position.longitude / 360 + 0.5, y);
+        return new Point(position.longitude / 360 + 0.5, Math.max(0, Math.min(1, y)));
     }
 
     static LatLng toLatLng(Point point) {

@@ -32,6 +32,10 @@ public class NonHierarchicalViewBasedAlgorithm<T extends ClusterItem> extends No
         double worldPixels = 256 * Math.pow(2, zoom);
         double halfWidth = viewWidth / worldPixels / 2, halfHeight = viewHeight / worldPixels / 2;
         Point c = toPoint(target);
-        return quadTree.search(c.x - halfWidth, c.x + halfWidth, c.y - halfHeight, c.y + halfHeight);
+        Collection<QuadItem<T>> items = quadTree.search(c.x - halfWidth, c.x + halfWidth, c.y - halfHeight, c.y + halfHeight);
+        // A view across the antimeridian also shows the far side of the square.
+        if (c.x - halfWidth < 0) items.addAll(quadTree.search(c.x - halfWidth + 1, 1, c.y - halfHeight, c.y + halfHeight));
+        if (c.x + halfWidth > 1) items.addAll(quadTree.search(0, c.x + halfWidth - 1, c.y - halfHeight, c.y + halfHeight));
+        return items;
     }
 }
