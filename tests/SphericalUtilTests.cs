@@ -24,6 +24,11 @@ public class SphericalUtilTests {
 		var start = SphericalUtil.ComputeOffsetOrigin (SphericalUtil.ComputeOffset (from, 1000000, 30), 1000000, 30);
 		Assert.Equal (10, start.Latitude, 6);
 		Assert.Equal (20, start.Longitude, 6);
+		// Also over more than a quarter of the globe.
+		var farFrom = new LatLng (-11.56, -96.06);
+		var farStart = SphericalUtil.ComputeOffsetOrigin (SphericalUtil.ComputeOffset (farFrom, 16908266, -166.2), 16908266, -166.2);
+		Assert.Equal (-11.56, farStart.Latitude, 6);
+		Assert.Equal (-96.06, farStart.Longitude, 6);
 
 		var middle = SphericalUtil.Interpolate (origin, east, 0.5);
 		Assert.Equal (0, middle.Latitude, 6);

@@ -39,8 +39,8 @@ public class SphericalUtil {
         double s = sin(f2) / r;
         if (abs(s) > 1) return null;
         double phase = atan2(a, b);
-        double f1 = asin(s) - phase;
-        if (abs(f1) > PI / 2) f1 = PI - asin(s) - phase;
+        double f1 = IEEEremainder(asin(s) - phase, 2 * PI);
+        if (abs(f1) > PI / 2) f1 = IEEEremainder(PI - asin(s) - phase, 2 * PI);
         if (abs(f1) > PI / 2 + 1e-12) return null;
         double dl = atan2(sin(h) * sin(d) * cos(f1), cos(d) - sin(f1) * sin(f2));
         return new LatLng(toDegrees(f1), to.longitude - toDegrees(dl));
