@@ -58,5 +58,9 @@ public class PolyUtilTests {
 		Assert.True (PolyUtil.IsClosedPolygon (line));
 		// One degree of latitude on the sphere: pi / 180 * 6371009 m.
 		Assert.Equal (111195.08, PolyUtil.DistanceToLine (new LatLng (1, 5), new LatLng (0, 0), new LatLng (0, 10)), 0.1);
+		// Past a long segment's start, its end can be the nearer point.
+		var end = new LatLng (-29.36, 146.11);
+		var p = new LatLng (-73.27, -101.97);
+		Assert.Equal (SphericalUtil.ComputeDistanceBetween (p, end), PolyUtil.DistanceToLine (p, new LatLng (68.67, -83.15), end), 0.1);
 	}
 }

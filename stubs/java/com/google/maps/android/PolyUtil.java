@@ -104,8 +104,8 @@ public class PolyUtil {
         double xt = asin(sin(d13) * sin(dh));
         double at = acos(max(-1, min(1, cos(d13) / cos(xt))));
         if (cos(dh) < 0) at = -at;
-        if (at <= 0) return SphericalUtil.computeDistanceBetween(p, start);
-        if (at >= d12) return SphericalUtil.computeDistanceBetween(p, end);
+        if (at <= 0 || at >= d12)
+            return min(SphericalUtil.computeDistanceBetween(p, start), SphericalUtil.computeDistanceBetween(p, end));
         return abs(xt) * EARTH_RADIUS;
     }
 
