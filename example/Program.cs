@@ -12,7 +12,9 @@ foreach (var a in text) {
 	points.Add (new LatLng (double.Parse (parts [0], CultureInfo.InvariantCulture), double.Parse (parts [1], CultureInfo.InvariantCulture)));
 }
 double lat = 0, lng = 0;
-foreach (var p in points) { lat += p.Latitude / points.Count; lng += p.Longitude / points.Count; }
+// Longitudes are averaged as offsets from the first point's, so that points across the antimeridian keep their centre.
+foreach (var p in points) { lat += p.Latitude / points.Count; lng += Math.IEEERemainder (p.Longitude - points [0].Longitude, 360) / points.Count; }
+lng = Math.IEEERemainder (points [0].Longitude + lng, 360);
 Console.WriteLine ($"distance 1->2: {SphericalUtil.ComputeDistanceBetween (points [0], points [1]):F1} m");
 Console.WriteLine ($"heading 1->2:  {SphericalUtil.ComputeHeading (points [0], points [1]):F2} deg");
 Console.WriteLine ($"area:          {SphericalUtil.ComputeArea (points):F0} m2");
