@@ -141,6 +141,12 @@ public class ClusteringTests {
 		Assert.Equal (3, Clusters (adapter, 5).Single ().Size);
 		adapter.MaxDistanceBetweenClusteredItems = 7;
 		Assert.Equal (7, grid.MaxDistanceBetweenClusteredItems);
+		// Locking the adapter locks the wrapped algorithm.
+		adapter.Lock ();
+		var other = System.Threading.Tasks.Task.Run (() => { grid.Lock (); grid.Unlock (); });
+		Assert.False (other.Wait (300));
+		adapter.Unlock ();
+		Assert.True (other.Wait (5000));
 	}
 
 	[Fact]

@@ -127,7 +127,8 @@ namespace Java.Interop {
 
 	/// <summary>
 	/// Instance calls: a virtual call when the peer's own type is the bound type, else a
-	/// non-virtual call to the bound Java class (how a managed override reaches its base).
+	/// non-virtual call to the peer's own bound Java class (how a managed override reaches its
+	/// base, while a bound subclass keeps its Java override).
 	/// </summary>
 	public sealed unsafe class JniInstanceMethods {
 		readonly JniPeerMembers members;
@@ -138,10 +139,11 @@ namespace Java.Interop {
 
 		IntPtr Target (string id, IJavaPeerable self, bool isAbstract, int index, out IntPtr fn, out IntPtr mid)
 		{
-			mid = members.Id (id, false);
 			bool virt = isAbstract || self.GetType () == members.ManagedPeerType;
+			var peer = virt ? members : self.JniPeerMembers;
+			mid = peer.Id (id, false);
 			fn = Jni.Fn (virt ? index : index + Nonvirtual);
-			return virt ? IntPtr.Zero : members.JniPeerType.PeerReference.Handle;
+			return virt ? IntPtr.Zero : peer.JniPeerType.PeerReference.Handle;
 		}
 
 		JniObjectReference Object (string id, IJavaPeerable self, JniArgumentValue* args, bool isAbstract)
