@@ -58,8 +58,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 			{
 				const string __id = "onClusterClick.(Lcom/google/maps/android/clustering/Cluster;)Z";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (p0);
@@ -115,8 +115,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 			{
 				const string __id = "onClusterInfoWindowClick.(Lcom/google/maps/android/clustering/Cluster;)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (p0);
@@ -172,8 +172,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 			{
 				const string __id = "onClusterItemClick.(Lcom/google/maps/android/clustering/ClusterItem;)Z";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (p0);
@@ -229,8 +229,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 			{
 				const string __id = "onClusterItemInfoWindowClick.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (p0);
@@ -270,9 +270,9 @@ namespace Android.Gms.Maps.Utils.Clustering {
 				return;
 
 			try {
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (context == null ? IntPtr.Zero : context.Handle);
-				__args [1] = new JValue (map == null ? IntPtr.Zero : map.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
+				__args [1] = new JniArgumentValue (map == null ? IntPtr.Zero : map.Handle);
 				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
@@ -318,8 +318,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "addItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -333,8 +333,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 			const string __id = "addItems.(Ljava/util/Collection;)V";
 			IntPtr native_p0 = JavaCollection.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -348,8 +348,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "removeItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -378,8 +378,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "setAlgorithm.(Lcom/google/maps/android/clustering/algo/Algorithm;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -392,8 +392,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "setRenderer.(Lcom/google/maps/android/clustering/view/ClusterRenderer;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -406,8 +406,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "setOnClusterClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -420,8 +420,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "setOnClusterInfoWindowClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterInfoWindowClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -434,8 +434,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "setOnClusterItemClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -448,8 +448,8 @@ namespace Android.Gms.Maps.Utils.Clustering {
 		{
 			const string __id = "setOnClusterItemInfoWindowClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemInfoWindowClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);

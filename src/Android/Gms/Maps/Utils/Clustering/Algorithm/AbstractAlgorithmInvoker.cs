@@ -16,8 +16,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			const string __id = "addItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -30,8 +30,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			const string __id = "removeItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
@@ -83,8 +83,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			set {
 				const string __id = "setMaxDistanceBetweenClusteredItems.(I)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 				}
@@ -98,8 +98,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			// A null collection yields a zero handle, which Java receives as null.
 			IntPtr native_p0 = JavaCollection.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// The local reference is released even if the Java call throws, so repeated calls
@@ -126,8 +126,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 		{
 			const string __id = "getClusters.(F)Ljava/util/Set;";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The Java method returns a Set, so it is wrapped as a set rather than a plain
 				// collection.
@@ -144,8 +144,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			// frees it in finally.
 			IntPtr native_p0 = JavaCollection.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);

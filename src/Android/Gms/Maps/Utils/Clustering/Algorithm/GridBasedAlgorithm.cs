@@ -141,8 +141,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			set {
 				const string __id = "setMaxDistanceBetweenClusteredItems.(I)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
 					// The value is passed as a Java int with no conversion; checking for zero or
 					// negative distances is left to the Java implementation.
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -179,8 +179,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			// A null item becomes a zero handle, which Java receives as null.
 			IntPtr native_item = JNIEnv.ToLocalJniHandle (item);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_item);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_item);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Freed in finally so an exception thrown from Java does not leak the local
@@ -220,8 +220,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			// until finally.
 			IntPtr native_items = JavaCollection.ToLocalJniHandle (items);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_items);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_items);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_items);
@@ -282,8 +282,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			const string __id = "getClusters.(F)Ljava/util/Set;";
 			global::System.Collections.ICollection __rm;
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (zoom);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (zoom);
 				// Returns the Java Set directly; clusters are not copied into a managed
 				// collection.
 				var __rm_ref = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -320,8 +320,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			// passed, not just an equal managed value.
 			IntPtr native_item = JNIEnv.ToLocalJniHandle (item);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_item);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_item);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_item);
@@ -354,8 +354,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			const string __id = "removeItems.(Ljava/util/Collection;)V";
 			IntPtr native_items = JavaCollection.ToLocalJniHandle (items);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_items);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_items);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_items);

@@ -93,8 +93,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			set {
 				const string __id = "setMaxDistanceBetweenClusteredItems.(I)V";
 				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
 				}
@@ -122,8 +122,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 		{
 			const string __id = "addItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -152,8 +152,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			const string __id = "addItems.(Ljava/util/Collection;)V";
 			IntPtr native_p0 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -207,8 +207,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 		{
 			const string __id = "getClusters.(F)Ljava/util/Set;";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Android.Runtime.JavaSet.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -261,8 +261,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 		{
 			const string __id = "removeItem.(Lcom/google/maps/android/clustering/ClusterItem;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -291,8 +291,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 			const string __id = "removeItems.(Ljava/util/Collection;)V";
 			IntPtr native_p0 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -346,8 +346,8 @@ namespace Android.Gms.Maps.Utils.Clustering.Algorithm {
 		{
 			const string __id = "onCameraChange.(Lcom/google/android/gms/maps/model/CameraPosition;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);

@@ -69,8 +69,8 @@ namespace Android.Gms.Maps.Utils.Clustering.View {
 			const string __id = "onClustersChanged.(Ljava/util/Set;)V";
 			IntPtr native_p0 = global::Android.Runtime.JavaSet.ToLocalJniHandle (p0);
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -124,8 +124,8 @@ namespace Android.Gms.Maps.Utils.Clustering.View {
 		{
 			const string __id = "setAnimation.(Z)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 			}
@@ -152,8 +152,8 @@ namespace Android.Gms.Maps.Utils.Clustering.View {
 		{
 			const string __id = "setOnClusterClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -181,8 +181,8 @@ namespace Android.Gms.Maps.Utils.Clustering.View {
 		{
 			const string __id = "setOnClusterInfoWindowClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterInfoWindowClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -210,8 +210,8 @@ namespace Android.Gms.Maps.Utils.Clustering.View {
 		{
 			const string __id = "setOnClusterItemClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -239,8 +239,8 @@ namespace Android.Gms.Maps.Utils.Clustering.View {
 		{
 			const string __id = "setOnClusterItemInfoWindowClickListener.(Lcom/google/maps/android/clustering/ClusterManager$OnClusterItemInfoWindowClickListener;)V";
 			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
